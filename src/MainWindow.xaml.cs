@@ -53,6 +53,7 @@ namespace CaptureTestApp
                 settings.StreamingCaptureMode = StreamingCaptureMode.Video;
                 settings.VideoDeviceId = CaptureDeviceId;
                 await capture.InitializeAsync(settings);
+                btnCap.IsEnabled = true; // Capture is only offered once the camera is ready.
 
                 var preview = new CapturePreview(capture); // Get the preview stream
                 Preview.Source = preview;                    // Connect it to the preview image control
