@@ -67,9 +67,12 @@ namespace CaptureTestApp
             // Hiding the button stops a second click while the capture is still pending.
             btnCap.Visibility = Visibility.Hidden;
             ImageEncodingProperties imageProperties = ImageEncodingProperties.CreateJpeg();
+            // CreateFileAsync takes a plain name, so the folders daldarix\temp are opened or made first.
+            StorageFolder daldarix = await KnownFolders.DocumentsLibrary.CreateFolderAsync("daldarix", CreationCollisionOption.OpenIfExists);
+            StorageFolder temp = await daldarix.CreateFolderAsync("temp", CreationCollisionOption.OpenIfExists);
             // ReplaceExisting overwrites the same fixed file on every capture, so only the latest
             // photo is kept.
-            StorageFile captureFile = await KnownFolders.DocumentsLibrary.CreateFileAsync(@"daldarix\temp\pelritoPreview.jpg", CreationCollisionOption.ReplaceExisting);
+            StorageFile captureFile = await temp.CreateFileAsync("pelritoPreview.jpg", CreationCollisionOption.ReplaceExisting);
 
             await capture.CapturePhotoToStorageFileAsync(imageProperties, captureFile);
 
