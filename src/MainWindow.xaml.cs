@@ -44,7 +44,6 @@ namespace CaptureTestApp
                 // cameras the id stays empty.
                 for (int i = 0; i < Devices.Count; ++i)
                 {
-                    string CaptureDeviceName = Devices[i].Name;
                     CaptureDeviceId = Devices[i].Id;
                 }
 
